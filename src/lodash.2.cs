@@ -726,6 +726,239 @@ namespace Retyped
                 public static extern implicit operator RightCurriedFunction5<T1, T2, T3, T4, T5, R>(RightCurriedFunction5<T1, T2, T3, T4, T5, R>.RightCurriedFunction5Delegate57 value);
 
                 public static extern implicit operator RightCurriedFunction5<T1, T2, T3, T4, T5, R>.RightCurriedFunction5Delegate57(RightCurriedFunction5<T1, T2, T3, T4, T5, R> value);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T1, T2, T3, T4, R> RightCurriedFunction5Delegate(T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T1, T2, T3, T5, R> RightCurriedFunction5Delegate2(T4 t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T1, T2, T3, T5, R> RightCurriedFunction5Delegate3(T4 t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T2, T3, R> RightCurriedFunction5Delegate4(T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T1, T2, T4, T5, R> RightCurriedFunction5Delegate5(T3 t3, __ t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T1, T2, T4, T5, R> RightCurriedFunction5Delegate6(T3 t3, LoDashStatic t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T2, T5, R> RightCurriedFunction5Delegate7(T3 t3, T4 t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T2, T5, R> RightCurriedFunction5Delegate8(T3 t3, T4 t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T2, T4, R> RightCurriedFunction5Delegate9(T3 t3, __ t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T2, T4, R> RightCurriedFunction5Delegate10(T3 t3, LoDashStatic t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T1, T2, R> RightCurriedFunction5Delegate11(T3 t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T1, T3, T4, T5, R> RightCurriedFunction5Delegate12(T2 t2, __ t3, __ t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T1, T3, T4, T5, R> RightCurriedFunction5Delegate13(T2 t2, LoDashStatic t3, LoDashStatic t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T4, T5, R> RightCurriedFunction5Delegate14(T2 t2, T3 t3, __ t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T4, T5, R> RightCurriedFunction5Delegate15(T2 t2, T3 t3, LoDashStatic t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T3, T5, R> RightCurriedFunction5Delegate16(T2 t2, __ t3, T4 t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T3, T5, R> RightCurriedFunction5Delegate17(T2 t2, LoDashStatic t3, T4 t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T3, T4, R> RightCurriedFunction5Delegate18(T2 t2, __ t3, __ t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T1, T3, T4, R> RightCurriedFunction5Delegate19(T2 t2, LoDashStatic t3, LoDashStatic t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T1, T5, R> RightCurriedFunction5Delegate20(T2 t2, T3 t3, T4 t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T1, T5, R> RightCurriedFunction5Delegate21(T2 t2, T3 t3, T4 t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T1, T4, R> RightCurriedFunction5Delegate22(T2 t2, T3 t3, __ t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T1, T4, R> RightCurriedFunction5Delegate23(T2 t2, T3 t3, LoDashStatic t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T1, T3, R> RightCurriedFunction5Delegate24(T2 t2, __ t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T1, T3, R> RightCurriedFunction5Delegate25(T2 t2, LoDashStatic t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T1, R> RightCurriedFunction5Delegate26(T2 t2, T3 t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T2, T3, T4, T5, R> RightCurriedFunction5Delegate27(T1 t1, __ t2, __ t3, __ t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction4<T2, T3, T4, T5, R> RightCurriedFunction5Delegate28(T1 t1, LoDashStatic t2, LoDashStatic t3, LoDashStatic t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T3, T4, T5, R> RightCurriedFunction5Delegate29(T1 t1, T2 t2, __ t3, __ t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T3, T4, T5, R> RightCurriedFunction5Delegate30(T1 t1, T2 t2, LoDashStatic t3, LoDashStatic t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T2, T4, T5, R> RightCurriedFunction5Delegate31(T1 t1, __ t2, T3 t3, __ t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T2, T4, T5, R> RightCurriedFunction5Delegate32(T1 t1, LoDashStatic t2, T3 t3, LoDashStatic t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T2, T3, T5, R> RightCurriedFunction5Delegate33(T1 t1, __ t2, __ t3, T4 t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T2, T3, T5, R> RightCurriedFunction5Delegate34(T1 t1, LoDashStatic t2, LoDashStatic t3, T4 t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T2, T3, T4, R> RightCurriedFunction5Delegate35(T1 t1, __ t2, __ t3, __ t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction3<T2, T3, T4, R> RightCurriedFunction5Delegate36(T1 t1, LoDashStatic t2, LoDashStatic t3, LoDashStatic t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T4, T5, R> RightCurriedFunction5Delegate37(T1 t1, T2 t2, T3 t3, __ t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T4, T5, R> RightCurriedFunction5Delegate38(T1 t1, T2 t2, T3 t3, LoDashStatic t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T3, T5, R> RightCurriedFunction5Delegate39(T1 t1, T2 t2, __ t3, T4 t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T3, T5, R> RightCurriedFunction5Delegate40(T1 t1, T2 t2, LoDashStatic t3, T4 t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T3, T4, R> RightCurriedFunction5Delegate41(T1 t1, T2 t2, __ t3, __ t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T3, T4, R> RightCurriedFunction5Delegate42(T1 t1, T2 t2, LoDashStatic t3, LoDashStatic t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T2, T5, R> RightCurriedFunction5Delegate43(T1 t1, __ t2, T3 t3, T4 t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T2, T5, R> RightCurriedFunction5Delegate44(T1 t1, LoDashStatic t2, T3 t3, T4 t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T2, T4, R> RightCurriedFunction5Delegate45(T1 t1, __ t2, T3 t3, __ t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T2, T4, R> RightCurriedFunction5Delegate46(T1 t1, LoDashStatic t2, T3 t3, LoDashStatic t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T2, T3, R> RightCurriedFunction5Delegate47(T1 t1, __ t2, __ t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction2<T2, T3, R> RightCurriedFunction5Delegate48(T1 t1, LoDashStatic t2, LoDashStatic t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T5, R> RightCurriedFunction5Delegate49(T1 t1, T2 t2, T3 t3, T4 t4, __ t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T5, R> RightCurriedFunction5Delegate50(T1 t1, T2 t2, T3 t3, T4 t4, LoDashStatic t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T4, R> RightCurriedFunction5Delegate51(T1 t1, T2 t2, T3 t3, __ t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T4, R> RightCurriedFunction5Delegate52(T1 t1, T2 t2, T3 t3, LoDashStatic t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T3, R> RightCurriedFunction5Delegate53(T1 t1, T2 t2, __ t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T3, R> RightCurriedFunction5Delegate54(T1 t1, T2 t2, LoDashStatic t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T2, R> RightCurriedFunction5Delegate55(T1 t1, __ t2, T3 t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate RightCurriedFunction1<T2, R> RightCurriedFunction5Delegate56(T1 t1, LoDashStatic t2, T3 t3, T4 t4, T5 t5);
+
+                [Generated]
+                public delegate R RightCurriedFunction5Delegate57(T1 t1, T2 t2, T3 t3, T4 t4, T5 t5);
+            }
+
+            /// <summary>
+            /// What Self returns once 1 of the 5 parameters is left; like RightCurriedFunction5, the
+            /// instance is the JavaScript function itself.
+            /// </summary>
+            [IgnoreCast]
+            [IgnoreGeneric(AllowInTypeScript = true)]
+            [Virtual]
+            [FormerInterface()]
+            public partial class RightCurriedFunction1<T1, R> : IObject
+            {
+            }
+
+            /// <summary>
+            /// What Self returns once 2 of the 5 parameters are left; like RightCurriedFunction5, the
+            /// instance is the JavaScript function itself.
+            /// </summary>
+            [IgnoreCast]
+            [IgnoreGeneric(AllowInTypeScript = true)]
+            [Virtual]
+            [FormerInterface()]
+            public partial class RightCurriedFunction2<T1, T2, R> : IObject
+            {
+            }
+
+            /// <summary>
+            /// What Self returns once 3 of the 5 parameters are left; like RightCurriedFunction5, the
+            /// instance is the JavaScript function itself.
+            /// </summary>
+            [IgnoreCast]
+            [IgnoreGeneric(AllowInTypeScript = true)]
+            [Virtual]
+            [FormerInterface()]
+            public partial class RightCurriedFunction3<T1, T2, T3, R> : IObject
+            {
+            }
+
+            /// <summary>
+            /// What Self returns once 4 of the 5 parameters are left; like RightCurriedFunction5, the
+            /// instance is the JavaScript function itself.
+            /// </summary>
+            [IgnoreCast]
+            [IgnoreGeneric(AllowInTypeScript = true)]
+            [Virtual]
+            [FormerInterface()]
+            public partial class RightCurriedFunction4<T1, T2, T3, T4, R> : IObject
+            {
+            }
+
+            /// <summary>A type alias for <see cref="LoDashStatic"/>: the lodash object passed in a slot of Self to leave that slot open. Instances of this class will compile to raw JavaScript values – the class exists only to simulate the type alias at compile-time.<para>Type alias for __</para></summary>
+            [ExportedAs("__")]
+            [IgnoreCast]
+            [IgnoreGeneric]
+            [Virtual]
+            public abstract class __ : TypeAlias<LoDashStatic>
+            {
+                extern public static implicit operator __(LoDashStatic value);
+
+                protected __()
+                {
+                }
             }
         }
     }

@@ -458,6 +458,25 @@ namespace Retyped
 			public abstract class ListOfRecursiveArraysOrValues<T> : List<Union<T, RecursiveArray<T>>>
 			{
 			}
+			/// <summary>
+			/// Base of the wrappers that lodash's chaining returns around a value of type TValue.
+			/// </summary>
+			public abstract partial class LoDashWrapper<TValue> : IObject
+			{
+			}
+			/// <summary>A type alias for a property path, such as "a.b[0].c". Instances of this class will compile to raw JavaScript values – the class exists only to simulate the type alias at compile-time.<para>Type alias for PropertyPath</para></summary>
+			[ExportedAs("PropertyPath")]
+			[IgnoreCast]
+			[IgnoreGeneric]
+			[Virtual]
+			public abstract class PropertyPath : TypeAlias<string>
+			{
+				extern public static implicit operator PropertyPath(string value);
+
+				protected PropertyPath()
+				{
+				}
+			}
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Retyped
         {
 
 
-            public abstract partial class LoDashStatic : IObject
+            public abstract partial class LoDashStatic : IObject, LoDashStatic.Interface
             {
                 /// <summary>
                 /// Bridge's Where attribute bounds T to IObject here, and EnableImplicitConversion
@@ -152,6 +152,13 @@ namespace Retyped
                 /// </summary>
                 [Generated]
                 public delegate TResult zipWithFn<T, TResult>(T value1);
+
+                /// <summary>
+                /// The type of <see cref="Global._"/>, which any lodash object can be stored through.
+                /// </summary>
+                public interface Interface : IObject
+                {
+                }
             }
         }
     }

@@ -1,8 +1,10 @@
 using Bridge;
 using System;
 
-namespace Retyped.lodash
+namespace Retyped
 {
+    public static partial class lodash
+    {
     [Mixin("_")]
     [Global]
     public static class Global
@@ -34,5 +36,6 @@ namespace Retyped.lodash
         protected PartialObject()
         {
         }
+    }
     }
 }
