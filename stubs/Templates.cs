@@ -22,10 +22,10 @@ namespace Compiler
         /// </summary>
         public static string Write(LambdaExpression call)
         {
-            return Write(call.Body);
+            return Translate(call.Body);
         }
 
-        private static string Write(Expression expression)
+        private static string Translate(Expression expression)
         {
             switch (expression)
             {
@@ -36,7 +36,7 @@ namespace Compiler
                 case ConstantExpression { Value: sbyte or byte or short or ushort or int or uint or long or ulong or float or double or decimal } number:
                     return Convert.ToString(number.Value, CultureInfo.InvariantCulture);
                 case UnaryExpression { NodeType: ExpressionType.Convert or ExpressionType.ConvertChecked } conversion:
-                    return Write(conversion.Operand);
+                    return Translate(conversion.Operand);
                 case MethodCallExpression call:
                     return Fill(call.Method, call.Object, call.Arguments);
                 case NewExpression construction:
@@ -53,7 +53,7 @@ namespace Compiler
             var template = member?.GetCustomAttribute<TemplateAttribute>()
                 ?? throw new NotSupportedException(member + " has no template");
             return Regex.Replace(template.Format, @"\{(this|\d+)\}", slot =>
-                slot.Groups[1].Value == "this" ? Write(target) : Write(arguments[int.Parse(slot.Groups[1].Value)]));
+                slot.Groups[1].Value == "this" ? Translate(target) : Translate(arguments[int.Parse(slot.Groups[1].Value)]));
         }
     }
 }
