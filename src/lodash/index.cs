@@ -11,11 +11,11 @@ namespace Retyped
     {
         public static @_.LoDashStatic.Interface @_
         {
-            // Both accessors emit the bare global identifier, so reads and writes hit the
-            // JavaScript global directly.
+            // The getter emits the bare global identifier and the setter assigns to it, so
+            // reads and writes hit the JavaScript global directly.
             [Template("_")]
             get;
-            [Template("_")]
+            [Template("_ = {0}")]
             set;
         }
     }

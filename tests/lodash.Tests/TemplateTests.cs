@@ -12,11 +12,14 @@ namespace Lodash.Tests
     public class TemplateTests
     {
         [Fact]
-        public void GlobalReadWritesTheLodashIdentifier()
+        public void GlobalReadAndWriteUseTheLodashIdentifier()
         {
             Expression<Func<LoDashStatic.Interface>> read = () => lodash.Global._;
+            var other = Expression.Parameter(typeof(LoDashStatic.Interface), "other");
+            var write = Expression.Lambda(Expression.Call(typeof(lodash.Global).GetProperty("_").SetMethod, other), other);
 
             Assert.Equal("_", Templates.Write(read));
+            Assert.Equal("_ = other", Templates.Write(write));
         }
 
         [Fact]
