@@ -1,7 +1,6 @@
 namespace Retyped
 {
     using Bridge;
-    using Retyped;
 
     public static partial class lodash
     {
