@@ -51,7 +51,7 @@ namespace Retyped
 
                 /// <summary>
                 /// Its type parameters list only results (R1..R3), with no argument types. The
-                /// first step is therefore the parameterless flowFn7-style shape, and this one
+                /// first step is therefore parameterless, and this one
                 /// carries R1 to R2.
                 /// </summary>
                 [GeneratedAttribute]
